@@ -9,7 +9,7 @@ namespace RsxOBFunctionalPanel
         {
             var param = new ParamInfo("VBAT", 40001, "Battery voltage");
             Assert.Equal("VBAT", param.mnemo);
-            Assert.Equal((ushort)40001, param.mbAddress);
+            Assert.Equal(40001, param.mbAddress);
             Assert.Equal("Battery voltage", param.description);
         }
 
